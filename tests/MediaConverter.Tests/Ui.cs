@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -23,33 +24,53 @@ namespace MediaConverter.Tests
         /// <summary>The text of every message box shown, and "about" for each About Us dialog.</summary>
         public readonly List<string> Messages = new List<string>();
 
-        public static void Run(Action<Ui> test)
+        /// <summary>
+        /// One UI thread serves every test: Mono's Windows Forms hands worker results to the
+        /// thread that first made a synchronization context.
+        /// </summary>
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
         {
-            Exception failure = null;
             Thread thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                Ui ui = new Ui();
-                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
-                answer.Tick += (s, e) => ui.Answer();
-                try
-                {
-                    ui.Window = new Main();
-                    ui.Window.Show();
-                    Application.DoEvents();
-                    answer.Start();
-                    test(ui);
-                }
-                catch (Exception ex) { failure = ex; }
-                finally
-                {
-                    answer.Dispose();
-                    if (ui.Window != null) ui.Window.Dispose();
-                }
+                foreach (Action action in work.GetConsumingEnumerable())
+                    action();
             });
+            thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            thread.Join();
+        }
+
+        public static void Run(Action<Ui> test)
+        {
+            Exception failure = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    Ui ui = new Ui();
+                    System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
+                    answer.Tick += (s, e) => ui.Answer();
+                    try
+                    {
+                        ui.Window = new Main();
+                        ui.Window.Show();
+                        Application.DoEvents();
+                        answer.Start();
+                        test(ui);
+                    }
+                    catch (Exception ex) { failure = ex; }
+                    finally
+                    {
+                        answer.Dispose();
+                        if (ui.Window != null) ui.Window.Dispose();
+                        done.Set();
+                    }
+                });
+                done.Wait();
+            }
             if (failure != null)
                 throw new Exception(failure.Message, failure);
         }
@@ -83,7 +104,7 @@ namespace MediaConverter.Tests
             DateTime end = DateTime.Now.AddMinutes(2);
             while (!done())
             {
-                if (DateTime.Now > end) throw new TimeoutException("the window did not get there in time");
+                if (DateTime.Now > end) throw new TimeoutException("the window did not get there in time; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text)) + "; messages: " + string.Join(", ", Messages));
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
