@@ -127,6 +127,7 @@ namespace MediaConverter
 
 
               bwProcess.WorkerReportsProgress = true;
+              bwAddLogoText.WorkerReportsProgress = true;
 
               lnkBuyNow.Visible = true;
 
@@ -238,9 +239,6 @@ namespace MediaConverter
                 foreach (DataGridViewRow row in dgSourceMedia.SelectedRows)
                     dgSourceMedia.Rows.RemoveAt(row.Index);
 
-                foreach (DataGridViewRow row in dgSourceMedia.Rows)
-                    row.Cells[0].Value = row.Index + 1;
-
 
                 if (dgSourceMedia.Rows.Count > 0)
                 {
@@ -298,10 +296,6 @@ namespace MediaConverter
         private void btnAddLogoText_Click(object sender, EventArgs e)
         {
 
-            // Re-enabled only in bwAddLogoText_RunWorkerCompleted.
-            btnClearMulti.Enabled = false;
-
-
             if (cbaddLogo.Checked || cbaddText.Checked)
             {
                 // && binds tighter than ||, so this passes when the logo set is complete with Add
@@ -327,6 +321,9 @@ namespace MediaConverter
                 lblDestination.Text = fbd_destinationpath.SelectedPath;
                 gbStart.Visible = false;
                 gbProgress.Visible = !gbStart.Visible;
+
+                // Re-enabled only in bwAddLogoText_RunWorkerCompleted.
+                btnClearMulti.Enabled = false;
             }
             else
             {
@@ -435,14 +432,12 @@ namespace MediaConverter
 
             string strfolder = lblDestination.Text.Trim();
 
-            // && binds tighter than ||: converted formats count only while the link is still
-            // hidden, but either sound option always shows it.
-            if (!lnkConvertedMediaFolder.Visible && clbMediaFormate.CheckedItems.Count > 0 || cbremovesound.Checked || cbvediosound.Checked)
+            if (clbMediaFormate.CheckedItems.Count > 0 || cbremovesound.Checked || cbvediosound.Checked)
             {
                 pbConvertedMediaFolder.Visible = lnkConvertedMediaFolder.Visible = true;
                 strConvertedVedio = strfolder + "\\ConvertedVedio";
             }
-            if (!lnkThumpFolder.Visible && cbCustomthump.Checked)
+            if (cbCustomthump.Checked)
             {
                 pbThumpFolder.Visible = lnkThumpFolder.Visible = true;
                 strThump = strfolder + "\\Thump";
@@ -712,8 +707,8 @@ namespace MediaConverter
         }
 
         /// <summary>
-        /// Reports from the bwProcess worker thread. Each step turns the counter into a truncated
-        /// integer percentage of iCount. A report is raised only when that value is higher than any
+        /// Reports from the bwProcess worker thread. Each step adds one to the step counter, whose
+        /// truncated integer percentage of iCount is reported only when it is higher than any
         /// reported so far.
         /// </summary>
         private void Progress(int iteration)
@@ -721,11 +716,11 @@ namespace MediaConverter
             for (int i = 0; i < iteration; i++)
             {
                 percentComplete++;
-                percentComplete = (int)((float)percentComplete / (float)iCount * 100);
-                if (percentComplete > highestPercentageReached)
+                int percent = (int)((float)percentComplete / (float)iCount * 100);
+                if (percent > highestPercentageReached)
                 {
-                    highestPercentageReached = percentComplete;
-                    bwProcess.ReportProgress(percentComplete);
+                    highestPercentageReached = percent;
+                    bwProcess.ReportProgress(percent);
                 }
             }
         }
@@ -737,11 +732,11 @@ namespace MediaConverter
             for (int i = 0; i < iteration; i++)
             {
                 percentComplete++;
-                percentComplete = (int)((float)percentComplete / (float)iCount * 100);
-                if (percentComplete > highestPercentageReached)
+                int percent = (int)((float)percentComplete / (float)iCount * 100);
+                if (percent > highestPercentageReached)
                 {
-                    highestPercentageReached = percentComplete;
-                    bwAddLogoText.ReportProgress(percentComplete);
+                    highestPercentageReached = percent;
+                    bwAddLogoText.ReportProgress(percent);
                 }
             }
         }
@@ -955,6 +950,7 @@ namespace MediaConverter
             this.dgSourceMedia.TabIndex = 14;
             this.dgSourceMedia.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgSourceMedia_RowsAdded);
             this.dgSourceMedia.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.dgSourceMedia_RowsRemoved);
+            this.dgSourceMedia.SelectionChanged += new System.EventHandler(this.dataGridView1_SelectionChanged);
             // 
             // Path
             // 

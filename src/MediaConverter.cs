@@ -42,7 +42,7 @@ namespace MediaConverter
         public static bool AddLogo(string sourceFile, string LogoFile, string destinationFile, string Top, string Left)
         {
             string StartUpPath = Application.StartupPath;
-            CreatePathIfNotExist(Path.GetFileNameWithoutExtension(destinationFile));
+            CreatePathIfNotExist(Path.GetDirectoryName(destinationFile));
 
             string arg;
 
@@ -56,7 +56,7 @@ namespace MediaConverter
         public static bool AddText(string sourceFile, string text, string destinationFile ,string Top, string Left)
         {
             string StartUpPath = Application.StartupPath;
-            CreatePathIfNotExist(Path.GetFileNameWithoutExtension(destinationFile));            
+            CreatePathIfNotExist(Path.GetDirectoryName(destinationFile));            
             string arg;
             // The caption is the given text followed by the company name in parentheses.
             arg = " -i " + QuoteArgument(sourceFile) + "  -vhook  " + QuoteArgument("vhook/drawtext.dll -f x.txt -x " + Left+ " -y " +Top+ " -t " + text + "("+staticVariable.AssemblyCompany+")") + " -y " + QuoteArgument(destinationFile);
@@ -121,7 +121,7 @@ namespace MediaConverter
   
         public static bool RemoveAudioStream(string sourceFile, string destinationFile)
         {
-            CreatePathIfNotExist(Path.GetFileNameWithoutExtension(destinationFile));
+            CreatePathIfNotExist(Path.GetDirectoryName(destinationFile));
             string arg;
 
             arg = " -i " + QuoteArgument(sourceFile) + "  -vhook  " + QuoteArgument("vhook/drawtext.dll -f x.txt -x 55 -y 55 -t " + staticVariable.AssemblyCompany) + "  -an -b 1200 " + QuoteArgument(destinationFile);
