@@ -13,7 +13,8 @@ namespace MediaConverter.Tests
     /// <summary>
     /// Runs a test against the main window on a UI thread of its own, and answers the modal
     /// windows the program opens as a user would: message boxes with their first button, the
-    /// folder dialog with OK on Folder (or Cancel when it is null), About Us with OK.
+    /// folder dialog with OK on Folder (or Cancel when it is null), the open dialog with Files,
+    /// About Us with OK.
     /// </summary>
     sealed class Ui
     {
@@ -21,6 +22,8 @@ namespace MediaConverter.Tests
 
         public Main Window;
         public string Folder;
+        /// <summary>What is typed as the file name in the open dialog; null cancels it.</summary>
+        public string Files;
         /// <summary>The text of every message box shown, and "about" for each About Us dialog.</summary>
         public readonly List<string> Messages = new List<string>();
 
@@ -95,6 +98,11 @@ namespace MediaConverter.Tests
                     dialog.SelectedPath = Folder ?? "";
                     Get<Button>(dialog, Folder == null ? "cancelButton" : "okButton").PerformClick();
                 }
+                else if (form.GetType().Name == "DialogForm" && Get<object>(form, "owner") is OpenFileDialog open)
+                {
+                    Get<ComboBox>(open, "fileNameComboBox").Text = Files ?? "";
+                    Get<Button>(open, Files == null ? "cancelButton" : "openSaveButton").PerformClick();
+                }
             }
         }
 
@@ -122,7 +130,10 @@ namespace MediaConverter.Tests
 
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, Any) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, Any).GetValue(owner);
         }
 
         public object Call(string method, params object[] args)
