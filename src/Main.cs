@@ -789,11 +789,8 @@ namespace MediaConverter
 
         private void lnkBuyNow_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // A URL as FileName goes through the shell and opens in the default browser.
-            Process p = new Process();
-            p.EnableRaisingEvents = true;
-            p.StartInfo.FileName = "http://www.vendor.example";
-            p.Start();
+            // A URL goes through the shell and opens in the default browser.
+            staticVariable.OpenLnk("http://www.vendor.example");
         }
 
         protected override void Dispose(bool disposing)

@@ -22,10 +22,22 @@ namespace MediaConverter
             get { return ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyCopyrightAttribute))).Copyright; }
         }
 
-        /// <summary>Opens the given folder or link through the shell.</summary>
+        /// <summary>
+        /// Opens the given folder or link through the shell. Mono on Unix no longer hands a folder
+        /// or link to the desktop's opener itself, so there it goes to xdg-open, with its "\\"
+        /// separators turned into "/" and a bare "www." address taken as a web link, as the Windows
+        /// shell takes it.
+        /// </summary>
         public static void OpenLnk(string lnk)
         {
-            Process.Start(lnk);
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+            {
+                Process.Start(lnk);
+                return;
+            }
+            if (lnk.StartsWith("www."))
+                lnk = "http://" + lnk;
+            Process.Start("xdg-open", "\"" + lnk.Replace('\\', '/') + "\"");
         }
     }
 }

@@ -31,6 +31,16 @@ namespace MediaConverter.Tests
         }
 
         [Fact]
+        public void CopyrightAndBuyNowOpenTheVendorSite()
+        {
+            Ui.Run(ui =>
+            {
+                Assert.Equal("http://www.vendor.example", ui.Open("Copyright_Click"));
+                Assert.Equal("http://www.vendor.example", ui.Open("lnkBuyNow_LinkClicked"));
+            });
+        }
+
+        [Fact]
         public void DeleteRemovesTheSelectedFileAndKeepsTheOtherPaths()
         {
             Ui.Run(ui =>

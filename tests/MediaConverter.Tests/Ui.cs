@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -33,8 +35,15 @@ namespace MediaConverter.Tests
         /// </summary>
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
 
+        /// <summary>A folder put first on PATH whose xdg-open records what the program opens.</summary>
+        static readonly string opener = Path.Combine(Path.GetTempPath(), "mc-opener-" + Guid.NewGuid().ToString("N"));
+
         static Ui()
         {
+            Directory.CreateDirectory(opener);
+            File.WriteAllText(Path.Combine(opener, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$0.log\"\n");
+            Process.Start("chmod", "+x " + opener + "/xdg-open").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", opener + ":" + Environment.GetEnvironmentVariable("PATH"));
             Thread thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -124,6 +133,16 @@ namespace MediaConverter.Tests
             Get<Button>(Window, button).PerformClick();
             Until(() => !Get<System.ComponentModel.BackgroundWorker>(Window, "bwProcess").IsBusy && !Get<System.ComponentModel.BackgroundWorker>(Window, "bwAddLogoText").IsBusy);
             Application.DoEvents();
+        }
+
+        /// <summary>Runs a handler of the window and returns what it opened through the shell.</summary>
+        public string Open(string handler)
+        {
+            string log = Path.Combine(opener, "xdg-open.log");
+            File.Delete(log);
+            Call(handler, null, null);
+            Until(() => File.Exists(log) && File.ReadAllText(log).EndsWith("\n"));
+            return File.ReadAllText(log).Trim();
         }
 
         public T Control<T>(string name) { return Get<T>(Window, name); }
