@@ -46,7 +46,9 @@ namespace MediaConverter.Tests
             Environment.SetEnvironmentVariable("PATH", opener + ":" + Environment.GetEnvironmentVariable("PATH"));
             Thread thread = new Thread(() =>
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                // Should the display fail, each test's window fails with it rather than the tests hang.
+                try { SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); }
+                catch (TypeInitializationException) { }
                 foreach (Action action in work.GetConsumingEnumerable())
                     action();
             });
