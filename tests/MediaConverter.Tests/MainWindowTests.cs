@@ -16,7 +16,7 @@ namespace MediaConverter.Tests
                     ui.Control<TabControl>("tabOperations").TabPages.Cast<TabPage>().Select(t => t.Text));
                 Assert.Equal(new[] { "Avi", "Flv", "Mpeg", "Mov", "Mp4" }, ui.Control<CheckedListBox>("clbMediaFormate").Items.Cast<string>());
                 Assert.Equal("Copyright © www.vendor.example", ui.Control<Label>("lblCopyright").Text);
-                Assert.True(ui.Control<LinkLabel>("lnkBuyNow").Visible);
+                Assert.True(ui.Control<LinkLabel>("lnkBuyNow").Visible && ui.Control<LinkLabel>("lnkAboutUS").Visible);
             });
         }
 
