@@ -462,7 +462,8 @@ namespace MediaConverter
 
             foreach (DataGridViewRow dr in dgSourceMedia.Rows)
             {
-                dr.Selected = true;
+                // This runs on the worker thread, so the row is selected on the window's thread.
+                Invoke((MethodInvoker)delegate { dr.Selected = true; });
 
                 if (clbMediaFormate.CheckedItems.Count > 0)
                 {

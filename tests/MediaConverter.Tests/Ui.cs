@@ -40,6 +40,8 @@ namespace MediaConverter.Tests
 
         static Ui()
         {
+            // As under a debugger on Windows: a control's handle used from a worker thread throws.
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
             Directory.CreateDirectory(opener);
             File.WriteAllText(Path.Combine(opener, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$0.log\"\n");
             Process.Start("chmod", "+x " + opener + "/xdg-open").WaitForExit();
