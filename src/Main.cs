@@ -206,6 +206,7 @@ namespace MediaConverter
                 highestPercentageReached = 0;
                 progressb.Visible = true;
                 progressb.Minimum = 0;
+                progressb.Value = 0;
                 progressb.Maximum = iCount;
                 // Step is unused; ProgressChanged advances Value by hand.
                 progressb.Step = 0;
@@ -337,6 +338,7 @@ namespace MediaConverter
             highestPercentageReached = 0;
             progressb.Visible = true;
             progressb.Minimum = 0;
+            progressb.Value = 0;
             progressb.Maximum = iCount;
             progressb.Step = 0;
 
