@@ -322,7 +322,9 @@ namespace MediaConverter
                 gbStart.Visible = false;
                 gbProgress.Visible = !gbStart.Visible;
 
-                // Re-enabled only in bwAddLogoText_RunWorkerCompleted.
+                // Re-enabled only in bwAddLogoText_RunWorkerCompleted, so a second run cannot start
+                // while one is working.
+                btnAddLogoText.Enabled = false;
                 btnClearMulti.Enabled = false;
             }
             else
