@@ -116,6 +116,7 @@ namespace MediaConverter
             p.Start();
             // Returns only after the tool exits, so callers can use the output file next.
             while (p.HasExited == false) { }                
+            p.Close();
         }
 
   
