@@ -21,8 +21,7 @@ namespace MediaConverter
 
         public static bool IsFileExist(string fileName)
         {
-            string filePath = fileName;            
-            if (File.Exists(filePath))                
+            if (File.Exists(fileName))                
                 return true;
             else
                 return false;          
@@ -41,7 +40,6 @@ namespace MediaConverter
               
         public static bool AddLogo(string sourceFile, string LogoFile, string destinationFile, string Top, string Left)
         {
-            string StartUpPath = Application.StartupPath;
             CreatePathIfNotExist(Path.GetDirectoryName(destinationFile));
 
             string arg;
@@ -55,7 +53,6 @@ namespace MediaConverter
 
         public static bool AddText(string sourceFile, string text, string destinationFile ,string Top, string Left)
         {
-            string StartUpPath = Application.StartupPath;
             CreatePathIfNotExist(Path.GetDirectoryName(destinationFile));            
             string arg;
             // The caption is the given text followed by the company name in parentheses.
