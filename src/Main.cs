@@ -117,7 +117,7 @@ namespace MediaConverter
         public Main()
         {
             // Real value is set by CreateOtherMediaCount before each run.
-            iCount = 00;
+            iCount = 0;
             InitializeComponent();
 
               // Fills the format list once here; btnClear rebuilds it after clearing, so it is
@@ -720,7 +720,7 @@ namespace MediaConverter
             for (int i = 0; i < iteration; i++)
             {
                 percentComplete++;
-                int percent = (int)((float)percentComplete / (float)iCount * 100);
+                int percent = (int)((float)percentComplete / iCount * 100);
                 if (percent > highestPercentageReached)
                 {
                     highestPercentageReached = percent;
@@ -736,7 +736,7 @@ namespace MediaConverter
             for (int i = 0; i < iteration; i++)
             {
                 percentComplete++;
-                int percent = (int)((float)percentComplete / (float)iCount * 100);
+                int percent = (int)((float)percentComplete / iCount * 100);
                 if (percent > highestPercentageReached)
                 {
                     highestPercentageReached = percent;
